@@ -1,0 +1,5 @@
+public class BluetoothGameScreen : UFEScreen {
+	public void GoToMainMenu () {
+		UFE.ShowScreen (UFE.mainMenuScreen);
+	}
+}

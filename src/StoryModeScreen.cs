@@ -1,0 +1,7 @@
+public class StoryModeScreen : UFEScreen {
+	public UFEScreen nextScreen;
+
+	public void GoToNextScreen () {
+		UFE.ShowScreen (nextScreen);
+	}
+}
